@@ -132,7 +132,7 @@ namespace Automation
                         return;
                     }
 
-                    using (ScreenCapture frame = _capture.A(targetHwnd))
+                    using (ScreenCapture frame = _capture.Capture(targetHwnd))
                     {
                         if (frame == null)
                         {
@@ -215,7 +215,7 @@ namespace Automation
                         {
                             // Progress is polled every 20 ms, with a fresh capture each pass.
                             await Task.Delay(20, token);
-                            using (ScreenCapture stepFrame = _capture.A(targetHwnd))
+                            using (ScreenCapture stepFrame = _capture.Capture(targetHwnd))
                             {
                                 if (stepFrame == null)
                                 {

@@ -1,4 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
 
@@ -53,6 +58,35 @@ namespace Localization
                     DecodedStrings[index] = value;
                     return value;
                 }
+
+        /// <summary>
+        /// Builds EncodedData from the listing embedded in the assembly: one entry a line, its byte
+        /// offset, a tab, then its UTF-8 text. Bytes that no line covers stay zero. DecodedStrings
+        /// gets one empty slot for each accessor. Runs before the first accessor.
+        /// </summary>
+        internal static void Load()
+        {
+            List<(int Offset, byte[] Bytes)> entries = new();
+            using (Stream stream = typeof(StringTable).Assembly.GetManifestResourceStream(nameof(StringTable) + ".txt"))
+            using (StreamReader reader = new(stream, Encoding.UTF8))
+            {
+                for (String line = reader.ReadLine(); line != null; line = reader.ReadLine())
+                {
+                    int tab = line.IndexOf('\t');
+                    if (tab > 0)
+                    {
+                        entries.Add((int.Parse(line.Substring(0, tab), CultureInfo.InvariantCulture), Encoding.UTF8.GetBytes(line.Substring(tab + 1))));
+                    }
+                }
+            }
+            byte[] data = new byte[entries.Max(entry => entry.Offset + entry.Bytes.Length)];
+            foreach ((int offset, byte[] bytes) in entries)
+            {
+                Buffer.BlockCopy(bytes, 0, data, offset, bytes.Length);
+            }
+            EncodedData = data;
+            DecodedStrings = new string[typeof(StringTable).GetMethods(BindingFlags.Public | BindingFlags.Static).Count(method => method.ReturnType == typeof(String) && method.GetParameters().Length == 0)];
+        }
         /// <summary>
         /// Entry 0 is one byte at offset 0. The ?? runs Decode only while slot 0 is null; after
         /// that, the stored string is returned without reading EncodedData. Every accessor below
@@ -9260,6 +9294,596 @@ namespace Localization
         public static String Rt()
         {
             return DecodedStrings[1807] ?? Decode(1807, 221635, 49);
+        }
+
+        public static String NoTrialCheckedYet()
+        {
+            return DecodedStrings[1808] ?? Decode(1808, 221684, 32);
+        }
+
+        public static String LauncherTitle()
+        {
+            return DecodedStrings[1809] ?? Decode(1809, 221716, 12);
+        }
+
+        public static String TrialStarting()
+        {
+            return DecodedStrings[1810] ?? Decode(1810, 221728, 17);
+        }
+
+        public static String ManageLabel()
+        {
+            return DecodedStrings[1811] ?? Decode(1811, 221745, 11);
+        }
+
+        public static String CaptionTag()
+        {
+            return DecodedStrings[1812] ?? Decode(1812, 123916, 17);
+        }
+
+        public static String KeyPlaceholder()
+        {
+            return DecodedStrings[1813] ?? Decode(1813, 221756, 22);
+        }
+
+        public static String FieldTag()
+        {
+            return DecodedStrings[1814] ?? Decode(1814, 123997, 17);
+        }
+
+        public static String KeyAccessibleName()
+        {
+            return DecodedStrings[1815] ?? Decode(1815, 221778, 11);
+        }
+
+        public static String SaveKey()
+        {
+            return DecodedStrings[1816] ?? Decode(1816, 221789, 8);
+        }
+
+        public static String OpenRepositoryButton()
+        {
+            return DecodedStrings[1817] ?? Decode(1817, 221797, 21);
+        }
+
+        public static String RepositoryUrl()
+        {
+            return DecodedStrings[1818] ?? Decode(1818, 221818, 35);
+        }
+
+        public static String OpenRepositoryFailed()
+        {
+            return DecodedStrings[1819] ?? Decode(1819, 221853, 31);
+        }
+
+        public static String InstanceCountLabel()
+        {
+            return DecodedStrings[1820] ?? Decode(1820, 221884, 15);
+        }
+
+        public static String MinusText()
+        {
+            return DecodedStrings[1821] ?? Decode(1821, 221899, 3);
+        }
+
+        public static String RemoveInstance()
+        {
+            return DecodedStrings[1822] ?? Decode(1822, 221902, 16);
+        }
+
+        public static String InitialCount()
+        {
+            return DecodedStrings[1823] ?? Decode(1823, 221918, 1);
+        }
+
+        public static String InstanceCountAccessibleName()
+        {
+            return DecodedStrings[1824] ?? Decode(1824, 221919, 17);
+        }
+
+        public static String PlusText()
+        {
+            return DecodedStrings[1825] ?? Decode(1825, 221936, 1);
+        }
+
+        public static String AddInstance()
+        {
+            return DecodedStrings[1826] ?? Decode(1826, 221937, 15);
+        }
+
+        public static String LaunchButton()
+        {
+            return DecodedStrings[1827] ?? Decode(1827, 221952, 6);
+        }
+
+        public static String CheckingUpdatesAndLicense()
+        {
+            return DecodedStrings[1828] ?? Decode(1828, 221958, 23);
+        }
+
+        public static String DownloadUpdate()
+        {
+            return DecodedStrings[1829] ?? Decode(1829, 221981, 15);
+        }
+
+        public static String Retry()
+        {
+            return DecodedStrings[1830] ?? Decode(1830, 221996, 5);
+        }
+
+        public static String CopyDetails()
+        {
+            return DecodedStrings[1831] ?? Decode(1831, 222001, 12);
+        }
+
+        public static String VersionDiagnosticsCopied()
+        {
+            return DecodedStrings[1832] ?? Decode(1832, 222013, 47);
+        }
+
+        public static String VersionDetailsCaption()
+        {
+            return DecodedStrings[1833] ?? Decode(1833, 222060, 13);
+        }
+
+        public static String ClipboardBusy()
+        {
+            return DecodedStrings[1834] ?? Decode(1834, 222073, 54);
+        }
+
+        public static String UpdateUrl()
+        {
+            return DecodedStrings[1835] ?? Decode(1835, 222127, 40);
+        }
+
+        public static String ValidatedMarker()
+        {
+            return DecodedStrings[1836] ?? Decode(1836, 222167, 3);
+        }
+
+        public static String AccentTag()
+        {
+            return DecodedStrings[1837] ?? Decode(1837, 124081, 12);
+        }
+
+        public static String HintTag()
+        {
+            return DecodedStrings[1838] ?? Decode(1838, 124074, 7);
+        }
+
+        public static String TrialChecking()
+        {
+            return DecodedStrings[1839] ?? Decode(1839, 222170, 21);
+        }
+
+        public static String StatusActive()
+        {
+            return DecodedStrings[1840] ?? Decode(1840, 4833, 6);
+        }
+
+        public static String TrialActive()
+        {
+            return DecodedStrings[1841] ?? Decode(1841, 222191, 12);
+        }
+
+        public static String StatusExpired()
+        {
+            return DecodedStrings[1842] ?? Decode(1842, 4839, 7);
+        }
+
+        public static String TrialExpiredStatus()
+        {
+            return DecodedStrings[1843] ?? Decode(1843, 222203, 22);
+        }
+
+        public static String StatusPaymentRequired()
+        {
+            return DecodedStrings[1844] ?? Decode(1844, 4846, 14);
+        }
+
+        public static String ActivationRequired()
+        {
+            return DecodedStrings[1845] ?? Decode(1845, 222225, 42);
+        }
+
+        public static String InvalidLicense()
+        {
+            return DecodedStrings[1846] ?? Decode(1846, 222267, 35);
+        }
+
+        public static String TrialCheckFailed()
+        {
+            return DecodedStrings[1847] ?? Decode(1847, 222302, 43);
+        }
+
+        public static String ConfirmTypedKey()
+        {
+            return DecodedStrings[1848] ?? Decode(1848, 222345, 58);
+        }
+
+        public static String LauncherCaption()
+        {
+            return DecodedStrings[1849] ?? Decode(1849, 222403, 12);
+        }
+
+        public static String TrialEndedMessage()
+        {
+            return DecodedStrings[1850] ?? Decode(1850, 222415, 61);
+        }
+
+        public static String TrialExpiredCaption()
+        {
+            return DecodedStrings[1851] ?? Decode(1851, 222476, 11);
+        }
+
+        public static String PaymentRequired()
+        {
+            return DecodedStrings[1852] ?? Decode(1852, 222487, 16);
+        }
+
+        public static String LicenseChecking()
+        {
+            return DecodedStrings[1853] ?? Decode(1853, 222503, 23);
+        }
+
+        public static String TrialPending()
+        {
+            return DecodedStrings[1854] ?? Decode(1854, 222526, 12);
+        }
+
+        public static String TwoDigitFormat()
+        {
+            return DecodedStrings[1855] ?? Decode(1855, 222538, 2);
+        }
+
+        public static String TimeSeparator()
+        {
+            return DecodedStrings[1856] ?? Decode(1856, 222540, 1);
+        }
+
+        public static String TimeRemainingPrefix()
+        {
+            return DecodedStrings[1857] ?? Decode(1857, 222541, 10);
+        }
+
+        public static String DaysSeparator()
+        {
+            return DecodedStrings[1858] ?? Decode(1858, 222551, 2);
+        }
+
+        public static String LicenseExpiredStatus()
+        {
+            return DecodedStrings[1859] ?? Decode(1859, 222553, 24);
+        }
+
+        public static String LicenseExpiredMessage()
+        {
+            return DecodedStrings[1860] ?? Decode(1860, 222577, 62);
+        }
+
+        public static String SessionIdFormat()
+        {
+            return DecodedStrings[1861] ?? Decode(1861, 222639, 1);
+        }
+
+        public static String SessionKeyMismatch()
+        {
+            return DecodedStrings[1862] ?? Decode(1862, 222640, 60);
+        }
+
+        public static String ActivationFailedPrefix()
+        {
+            return DecodedStrings[1863] ?? Decode(1863, 222700, 29);
+        }
+
+        public static String ActivationFailedSuffix()
+        {
+            return DecodedStrings[1864] ?? Decode(1864, 222729, 2);
+        }
+
+        public static String LicenseSessionActive()
+        {
+            return DecodedStrings[1865] ?? Decode(1865, 222731, 22);
+        }
+
+        public static String HeartbeatRetrying()
+        {
+            return DecodedStrings[1866] ?? Decode(1866, 222753, 44);
+        }
+
+        public static String SessionEndFailed()
+        {
+            return DecodedStrings[1867] ?? Decode(1867, 222797, 42);
+        }
+
+        public static String SessionExpired()
+        {
+            return DecodedStrings[1868] ?? Decode(1868, 222839, 30);
+        }
+
+        public static String Show()
+        {
+            return DecodedStrings[1869] ?? Decode(1869, 222869, 2);
+        }
+
+        public static String Hidden()
+        {
+            return DecodedStrings[1870] ?? Decode(1870, 222871, 3);
+        }
+
+        public static String CloseOverlayPalette()
+        {
+            return DecodedStrings[1871] ?? Decode(1871, 222874, 18);
+        }
+
+        public static String OpenOverlayPalette()
+        {
+            return DecodedStrings[1872] ?? Decode(1872, 222892, 17);
+        }
+
+        public static String CloseOverlayTooltip()
+        {
+            return DecodedStrings[1873] ?? Decode(1873, 222909, 17);
+        }
+
+        public static String OverlayPalette()
+        {
+            return DecodedStrings[1874] ?? Decode(1874, 222926, 7);
+        }
+
+        public static String Channels()
+        {
+            return DecodedStrings[1875] ?? Decode(1875, 222933, 8);
+        }
+
+        public static String Slots()
+        {
+            return DecodedStrings[1876] ?? Decode(1876, 222941, 5);
+        }
+
+        public static String CardTag()
+        {
+            return DecodedStrings[1877] ?? Decode(1877, 222946, 12);
+        }
+
+        public static String SlotDetailsTag()
+        {
+            return DecodedStrings[1878] ?? Decode(1878, 222958, 20);
+        }
+
+        public static String SlotRowTag()
+        {
+            return DecodedStrings[1879] ?? Decode(1879, 222978, 16);
+        }
+
+        public static String ConnectionKey()
+        {
+            return DecodedStrings[1880] ?? Decode(1880, 222994, 10);
+        }
+
+        public static String ChannelsKey()
+        {
+            return DecodedStrings[1881] ?? Decode(1881, 223004, 8);
+        }
+
+        public static String ReconnectKey()
+        {
+            return DecodedStrings[1882] ?? Decode(1882, 223012, 9);
+        }
+
+        public static String MessagesKey()
+        {
+            return DecodedStrings[1883] ?? Decode(1883, 223021, 8);
+        }
+
+        public static String HeadAdTtlKey()
+        {
+            return DecodedStrings[1884] ?? Decode(1884, 223029, 11);
+        }
+
+        public static String CommunityKey()
+        {
+            return DecodedStrings[1885] ?? Decode(1885, 223040, 9);
+        }
+
+        public static String CommandKeysKey()
+        {
+            return DecodedStrings[1886] ?? Decode(1886, 223049, 12);
+        }
+
+        public static String TeleportKey()
+        {
+            return DecodedStrings[1887] ?? Decode(1887, 223061, 8);
+        }
+
+        public static String ThemeKey()
+        {
+            return DecodedStrings[1888] ?? Decode(1888, 223069, 5);
+        }
+
+        public static String SlotsKey()
+        {
+            return DecodedStrings[1889] ?? Decode(1889, 223074, 5);
+        }
+
+        public static String AdvancedKey()
+        {
+            return DecodedStrings[1890] ?? Decode(1890, 223079, 8);
+        }
+
+        public static String RegionLimitExceeded()
+        {
+            return DecodedStrings[1891] ?? Decode(1891, 223087, 39);
+        }
+
+        public static String TableNeedsCell()
+        {
+            return DecodedStrings[1892] ?? Decode(1892, 223126, 7);
+        }
+
+        public static String PrimaryFont()
+        {
+            return DecodedStrings[1893] ?? Decode(1893, 1044, 17);
+        }
+
+        public static String Theme()
+        {
+            return DecodedStrings[1894] ?? Decode(1894, 223133, 5);
+        }
+
+        public static String NavigationButton()
+        {
+            return DecodedStrings[1895] ?? Decode(1895, 223138, 14);
+        }
+
+        public static String ShowPalette()
+        {
+            return DecodedStrings[1896] ?? Decode(1896, 223152, 12);
+        }
+
+        public static String Off()
+        {
+            return DecodedStrings[1897] ?? Decode(1897, 223164, 3);
+        }
+
+        public static String Ready()
+        {
+            return DecodedStrings[1898] ?? Decode(1898, 223167, 5);
+        }
+
+        public static String StateSeparator()
+        {
+            return DecodedStrings[1899] ?? Decode(1899, 223172, 2);
+        }
+
+        public static String TooltipReadyState()
+        {
+            return DecodedStrings[1900] ?? Decode(1900, 223174, 29);
+        }
+
+        public static String Enabled()
+        {
+            return DecodedStrings[1901] ?? Decode(1901, 223203, 2);
+        }
+
+        public static String LightIcon()
+        {
+            return DecodedStrings[1902] ?? Decode(1902, 223205, 3);
+        }
+
+        public static String DarkIcon()
+        {
+            return DecodedStrings[1903] ?? Decode(1903, 223208, 3);
+        }
+
+        public static String LightThemeTooltip()
+        {
+            return DecodedStrings[1904] ?? Decode(1904, 223211, 25);
+        }
+
+        public static String DarkThemeTooltip()
+        {
+            return DecodedStrings[1905] ?? Decode(1905, 223236, 24);
+        }
+
+        public static String Applications()
+        {
+            return DecodedStrings[1906] ?? Decode(1906, 223260, 8);
+        }
+
+        public static String InstanceFormat()
+        {
+            return DecodedStrings[1907] ?? Decode(1907, 223268, 2);
+        }
+
+        public static String FloatingToggleTag()
+        {
+            return DecodedStrings[1908] ?? Decode(1908, 223270, 23);
+        }
+
+        public static String AppMenu()
+        {
+            return DecodedStrings[1909] ?? Decode(1909, 223293, 12);
+        }
+
+        public static String OpenApps()
+        {
+            return DecodedStrings[1910] ?? Decode(1910, 223305, 27);
+        }
+
+        public static String UpdateAvailable()
+        {
+            return DecodedStrings[1911] ?? Decode(1911, 223332, 29);
+        }
+
+        public static String VersionCheckFailed()
+        {
+            return DecodedStrings[1912] ?? Decode(1912, 223361, 26);
+        }
+
+        public static String KeyValidated()
+        {
+            return DecodedStrings[1913] ?? Decode(1913, 223387, 24);
+        }
+
+        public static String StatusPaymentPending()
+        {
+            return DecodedStrings[1914] ?? Decode(1914, 5636, 15);
+        }
+
+        public static String RouteFileName()
+        {
+            return DecodedStrings[1915] ?? Decode(1915, 223411, 9);
+        }
+
+        public static String RouteRegion()
+        {
+            return DecodedStrings[1916] ?? Decode(1916, 223420, 5);
+        }
+
+        public static String RouteToggle()
+        {
+            return DecodedStrings[1917] ?? Decode(1917, 223425, 6);
+        }
+
+        public static String WalkerStopped()
+        {
+            return DecodedStrings[1918] ?? Decode(1918, 223431, 14);
+        }
+
+        public static String WalkerStoppedByUser()
+        {
+            return DecodedStrings[1919] ?? Decode(1919, 223445, 25);
+        }
+
+        public static String RouteForward()
+        {
+            return DecodedStrings[1920] ?? Decode(1920, 223470, 7);
+        }
+
+        public static String RouteBackward()
+        {
+            return DecodedStrings[1921] ?? Decode(1921, 223477, 8);
+        }
+
+        public static String ArrowRight()
+        {
+            return DecodedStrings[1922] ?? Decode(1922, 223485, 3);
+        }
+
+        public static String ArrowUp()
+        {
+            return DecodedStrings[1923] ?? Decode(1923, 223488, 3);
+        }
+
+        public static String ArrowDown()
+        {
+            return DecodedStrings[1924] ?? Decode(1924, 223491, 3);
+        }
+
+        public static String RouteDetour()
+        {
+            return DecodedStrings[1925] ?? Decode(1925, 223494, 17);
         }
        
 

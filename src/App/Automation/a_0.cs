@@ -155,7 +155,7 @@ namespace App.Automation
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
-			BorderGlow.DrawGlowBorder(e.Graphics, base.ClientRectangle, 2, DeviceDpi);
+			BorderGlow.DrawGlowBorder(e.Graphics, base.ClientRectangle, 2, this.DeviceDpi);
 		}
 		protected override void OnHandleCreated(EventArgs e)
 		{
@@ -317,7 +317,7 @@ namespace Automation
 			{
 				return;
 			}
-			DpiScaler.ScaleControl(this, content, DeviceDpi);
+			DpiScaler.ScaleControl(this, content, this.DeviceDpi);
 			SetContentAndRelayout(content);
 		}
 		/// <summary>
@@ -331,7 +331,7 @@ namespace Automation
 			{
 				return;
 			}
-			int deviceDpi = DeviceDpi;
+			int deviceDpi = this.DeviceDpi;
 			int minimumWidth = DpiScaler.ScaleValue(300, deviceDpi);
 			int minimumHeight = DpiScaler.ScaleValue(140, deviceDpi);
 			// Math.Clamp throws when min exceeds max, so the maximums are raised to at least the
@@ -375,7 +375,7 @@ namespace Automation
 			Control[] array = pages;
 			foreach (Control control in array)
 			{
-				DpiScaler.ScaleControl(this, control, DeviceDpi);
+				DpiScaler.ScaleControl(this, control, this.DeviceDpi);
 			}
 			if (page != null)
 			{

@@ -34,13 +34,13 @@ namespace App.Automation
 			bool isArrow = object.Equals(base.Tag, StringTable.ae());
 			using SolidBrush brush = new SolidBrush(!base.Enabled ? Theme.Surface : (isArrow ? Theme.Background : (hovered ? ControlPaint.Light(BackColor, 0.12f) : BackColor)));
 			e.Graphics.FillRectangle(brush, rectangle);
-			BorderGlow.DrawGlowBorder(e.Graphics, base.ClientRectangle, 2, DeviceDpi);
+			BorderGlow.DrawGlowBorder(e.Graphics, base.ClientRectangle, 2, this.DeviceDpi);
 			if (isArrow)
 			{
 				// At 96 DPI the chevron tip sits 3 px from centre and the arms end 2 px the other
 				// way, 5 px above and below. At 144 DPI these become 4.5, 3 and 7.5, with a 3 px
 				// pen.
-				float scale = (float)DeviceDpi / 96f;
+				float scale = (float)this.DeviceDpi / 96f;
 				float centerX = (float)base.Width / 2f;
 				float centerY = (float)base.Height / 2f;
 				float halfHeight = 5f * scale;
@@ -62,8 +62,8 @@ namespace App.Automation
 			// Tagged or AutoEllipsis buttons stay on one line with an ellipsis. All others wrap
 			// words.
 			TextFormatFlags flags = ((object.Equals(base.Tag, StringTable.x()) || base.AutoEllipsis) ? (TextFormatFlags.VerticalCenter | TextFormatFlags.HorizontalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis) : (TextFormatFlags.VerticalCenter | TextFormatFlags.HorizontalCenter | TextFormatFlags.WordBreak));
-			int horizontalInset = DpiScaler.ScaleValue(5, base.DeviceDpi);
-			int verticalInset = DpiScaler.ScaleValue(2, base.DeviceDpi);
+			int horizontalInset = DpiScaler.ScaleValue(5, this.DeviceDpi);
+			int verticalInset = DpiScaler.ScaleValue(2, this.DeviceDpi);
 			TextRenderer.DrawText(e.Graphics, Text, Font, Rectangle.Inflate(rectangle, -horizontalInset, -verticalInset), base.Enabled ? ForeColor : Theme.Muted, flags);
 			if (Focused && ShowFocusCues)
 			{
@@ -104,11 +104,11 @@ namespace App.Automation
 			{
 				e.Graphics.FillRectangle(brush, rectangle);
 			}
-			BorderGlow.DrawGlowBorder(e.Graphics, base.ClientRectangle, 2, DeviceDpi);
+			BorderGlow.DrawGlowBorder(e.Graphics, base.ClientRectangle, 2, this.DeviceDpi);
 			// The centre uses Width-1 and Height-1 to match the drawn rectangle.
 			float centerX = (float)(base.Width - 1) / 2f;
 			float centerY = (float)(base.Height - 1) / 2f;
-			float scale = (float)DeviceDpi / 96f;
+			float scale = (float)this.DeviceDpi / 96f;
 			// A 32x32 button at 96 DPI gets min(6, 6.4) = 6 px arms. A 20 px button gets 4,
 			// keeping the X inside small buttons.
 			float armLength = Math.Min(6f * scale, Math.Min(base.Width, base.Height) * 0.2f);

@@ -308,7 +308,7 @@ internal sealed partial class LauncherForm : IBotModule
         Point center = visible ? new Point(Left + (Width / 2), Top + (Height / 2)) : Point.Empty;
         Rectangle work = visible ? Screen.FromControl(this).WorkingArea : Rectangle.Empty;
         // Guards the scaling against a zero DPI.
-        int dpi = Math.Max(1, DeviceDpi);
+        int dpi = Math.Max(1, this.DeviceDpi);
         ClientSize = DpiScaler.ScaleSize(size, dpi);
         if (!visible)
         {
