@@ -85,6 +85,13 @@ internal sealed class AutomationPanel : Form, IBotModule
 
     internal void ResumeTrial()
     {
+        // The palette window holds the overlay, whose Enabled reads false while its window is
+        // disabled, so the window comes first; the overlay then mirrors its state onto the palette
+        // and category windows.
+        if (overlay.FindForm() is Form palette)
+        {
+            palette.Enabled = true;
+        }
         overlay.Enabled = true;
     }
 
