@@ -12,8 +12,8 @@ namespace Automation
         private const int FeatureGrid = 4;
 
         /// <summary>
-        /// A grid point is a feature when its brightness differs by this much from its right or
-        /// lower neighbour.
+        /// A grid point is a feature when its brightness differs by this much from the next grid
+        /// point to its right or below, so an edge anywhere between them is found.
         /// </summary>
         private const int EdgeContrast = 24;
 
@@ -48,13 +48,13 @@ namespace Automation
         internal static List<Feature> B(ScreenCapture frame)
         {
             List<Feature> features = [];
-            for (int y = 0; y + 1 < frame.Height; y += FeatureGrid)
+            for (int y = 0; y + FeatureGrid < frame.Height; y += FeatureGrid)
             {
-                for (int x = 0; x + 1 < frame.Width; x += FeatureGrid)
+                for (int x = 0; x + FeatureGrid < frame.Width; x += FeatureGrid)
                 {
                     int luma = Luma(frame.GetPixel(x, y));
-                    if (Math.Abs(luma - Luma(frame.GetPixel(x + 1, y))) >= EdgeContrast
-                        || Math.Abs(luma - Luma(frame.GetPixel(x, y + 1))) >= EdgeContrast)
+                    if (Math.Abs(luma - Luma(frame.GetPixel(x + FeatureGrid, y))) >= EdgeContrast
+                        || Math.Abs(luma - Luma(frame.GetPixel(x, y + FeatureGrid))) >= EdgeContrast)
                     {
                         features.Add(new Feature(x, y, luma));
                     }
