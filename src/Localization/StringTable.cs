@@ -60,14 +60,14 @@ namespace Localization
                 }
 
         /// <summary>
-        /// Builds EncodedData from the listing embedded in the assembly: one entry a line, its byte
-        /// offset, a tab, then its UTF-8 text. Bytes that no line covers stay zero. DecodedStrings
-        /// gets one empty slot for each accessor. Runs before the first accessor.
+        /// Builds EncodedData from the listing embedded in the program's assembly: one entry a
+        /// line, its byte offset, a tab, then its UTF-8 text. Bytes that no line covers stay zero.
+        /// DecodedStrings gets one empty slot for each accessor. Runs before the first accessor.
         /// </summary>
-        internal static void Load()
+        internal static void Load(Assembly program)
         {
             List<(int Offset, byte[] Bytes)> entries = new();
-            using (Stream stream = typeof(StringTable).Assembly.GetManifestResourceStream(nameof(StringTable) + ".txt"))
+            using (Stream stream = program.GetManifestResourceStream(nameof(StringTable) + ".txt"))
             using (StreamReader reader = new(stream, Encoding.UTF8))
             {
                 for (String line = reader.ReadLine(); line != null; line = reader.ReadLine())
