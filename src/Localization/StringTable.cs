@@ -9308,12 +9308,12 @@ namespace Localization
 
         public static String TrialStarting()
         {
-            return DecodedStrings[1810] ?? Decode(1810, 221728, 17);
+            return DecodedStrings[1810] ?? Decode(1810, 221728, 21);
         }
 
         public static String ManageLabel()
         {
-            return DecodedStrings[1811] ?? Decode(1811, 221745, 11);
+            return DecodedStrings[1811] ?? Decode(1811, 221749, 11);
         }
 
         public static String CaptionTag()
@@ -9323,7 +9323,7 @@ namespace Localization
 
         public static String KeyPlaceholder()
         {
-            return DecodedStrings[1813] ?? Decode(1813, 221756, 22);
+            return DecodedStrings[1813] ?? Decode(1813, 221760, 22);
         }
 
         public static String FieldTag()
@@ -9333,112 +9333,112 @@ namespace Localization
 
         public static String KeyAccessibleName()
         {
-            return DecodedStrings[1815] ?? Decode(1815, 221778, 11);
+            return DecodedStrings[1815] ?? Decode(1815, 221782, 11);
         }
 
         public static String SaveKey()
         {
-            return DecodedStrings[1816] ?? Decode(1816, 221789, 8);
+            return DecodedStrings[1816] ?? Decode(1816, 221793, 8);
         }
 
         public static String OpenRepositoryButton()
         {
-            return DecodedStrings[1817] ?? Decode(1817, 221797, 21);
+            return DecodedStrings[1817] ?? Decode(1817, 221801, 21);
         }
 
         public static String RepositoryUrl()
         {
-            return DecodedStrings[1818] ?? Decode(1818, 221818, 35);
+            return DecodedStrings[1818] ?? Decode(1818, 221822, 35);
         }
 
         public static String OpenRepositoryFailed()
         {
-            return DecodedStrings[1819] ?? Decode(1819, 221853, 31);
+            return DecodedStrings[1819] ?? Decode(1819, 221857, 31);
         }
 
         public static String InstanceCountLabel()
         {
-            return DecodedStrings[1820] ?? Decode(1820, 221884, 15);
+            return DecodedStrings[1820] ?? Decode(1820, 221888, 15);
         }
 
         public static String MinusText()
         {
-            return DecodedStrings[1821] ?? Decode(1821, 221899, 3);
+            return DecodedStrings[1821] ?? Decode(1821, 221903, 3);
         }
 
         public static String RemoveInstance()
         {
-            return DecodedStrings[1822] ?? Decode(1822, 221902, 16);
+            return DecodedStrings[1822] ?? Decode(1822, 221906, 16);
         }
 
         public static String InitialCount()
         {
-            return DecodedStrings[1823] ?? Decode(1823, 221918, 1);
+            return DecodedStrings[1823] ?? Decode(1823, 221922, 1);
         }
 
         public static String InstanceCountAccessibleName()
         {
-            return DecodedStrings[1824] ?? Decode(1824, 221919, 17);
+            return DecodedStrings[1824] ?? Decode(1824, 221923, 17);
         }
 
         public static String PlusText()
         {
-            return DecodedStrings[1825] ?? Decode(1825, 221936, 1);
+            return DecodedStrings[1825] ?? Decode(1825, 221940, 1);
         }
 
         public static String AddInstance()
         {
-            return DecodedStrings[1826] ?? Decode(1826, 221937, 15);
+            return DecodedStrings[1826] ?? Decode(1826, 221941, 15);
         }
 
         public static String LaunchButton()
         {
-            return DecodedStrings[1827] ?? Decode(1827, 221952, 6);
+            return DecodedStrings[1827] ?? Decode(1827, 221956, 6);
         }
 
         public static String CheckingUpdatesAndLicense()
         {
-            return DecodedStrings[1828] ?? Decode(1828, 221958, 23);
+            return DecodedStrings[1828] ?? Decode(1828, 221962, 39);
         }
 
         public static String DownloadUpdate()
         {
-            return DecodedStrings[1829] ?? Decode(1829, 221981, 15);
+            return DecodedStrings[1829] ?? Decode(1829, 222001, 15);
         }
 
         public static String Retry()
         {
-            return DecodedStrings[1830] ?? Decode(1830, 221996, 5);
+            return DecodedStrings[1830] ?? Decode(1830, 222016, 5);
         }
 
         public static String CopyDetails()
         {
-            return DecodedStrings[1831] ?? Decode(1831, 222001, 12);
+            return DecodedStrings[1831] ?? Decode(1831, 222021, 12);
         }
 
         public static String VersionDiagnosticsCopied()
         {
-            return DecodedStrings[1832] ?? Decode(1832, 222013, 47);
+            return DecodedStrings[1832] ?? Decode(1832, 222033, 47);
         }
 
         public static String VersionDetailsCaption()
         {
-            return DecodedStrings[1833] ?? Decode(1833, 222060, 13);
+            return DecodedStrings[1833] ?? Decode(1833, 222080, 13);
         }
 
         public static String ClipboardBusy()
         {
-            return DecodedStrings[1834] ?? Decode(1834, 222073, 54);
+            return DecodedStrings[1834] ?? Decode(1834, 222093, 54);
         }
 
         public static String UpdateUrl()
         {
-            return DecodedStrings[1835] ?? Decode(1835, 222127, 40);
+            return DecodedStrings[1835] ?? Decode(1835, 222147, 40);
         }
 
         public static String ValidatedMarker()
         {
-            return DecodedStrings[1836] ?? Decode(1836, 222167, 3);
+            return DecodedStrings[1836] ?? Decode(1836, 222187, 3);
         }
 
         public static String AccentTag()
@@ -9453,7 +9453,7 @@ namespace Localization
 
         public static String TrialChecking()
         {
-            return DecodedStrings[1839] ?? Decode(1839, 222170, 21);
+            return DecodedStrings[1839] ?? Decode(1839, 222190, 21);
         }
 
         public static String StatusActive()
@@ -9463,7 +9463,7 @@ namespace Localization
 
         public static String TrialActive()
         {
-            return DecodedStrings[1841] ?? Decode(1841, 222191, 12);
+            return DecodedStrings[1841] ?? Decode(1841, 222211, 12);
         }
 
         public static String StatusExpired()
@@ -9473,7 +9473,7 @@ namespace Localization
 
         public static String TrialExpiredStatus()
         {
-            return DecodedStrings[1843] ?? Decode(1843, 222203, 22);
+            return DecodedStrings[1843] ?? Decode(1843, 222223, 22);
         }
 
         public static String StatusPaymentRequired()
@@ -9483,242 +9483,242 @@ namespace Localization
 
         public static String ActivationRequired()
         {
-            return DecodedStrings[1845] ?? Decode(1845, 222225, 42);
+            return DecodedStrings[1845] ?? Decode(1845, 222245, 42);
         }
 
         public static String InvalidLicense()
         {
-            return DecodedStrings[1846] ?? Decode(1846, 222267, 35);
+            return DecodedStrings[1846] ?? Decode(1846, 222287, 35);
         }
 
         public static String TrialCheckFailed()
         {
-            return DecodedStrings[1847] ?? Decode(1847, 222302, 43);
+            return DecodedStrings[1847] ?? Decode(1847, 222322, 43);
         }
 
         public static String ConfirmTypedKey()
         {
-            return DecodedStrings[1848] ?? Decode(1848, 222345, 58);
+            return DecodedStrings[1848] ?? Decode(1848, 222365, 58);
         }
 
         public static String LauncherCaption()
         {
-            return DecodedStrings[1849] ?? Decode(1849, 222403, 12);
+            return DecodedStrings[1849] ?? Decode(1849, 222423, 12);
         }
 
         public static String TrialEndedMessage()
         {
-            return DecodedStrings[1850] ?? Decode(1850, 222415, 61);
+            return DecodedStrings[1850] ?? Decode(1850, 222435, 61);
         }
 
         public static String TrialExpiredCaption()
         {
-            return DecodedStrings[1851] ?? Decode(1851, 222476, 11);
+            return DecodedStrings[1851] ?? Decode(1851, 222496, 11);
         }
 
         public static String PaymentRequired()
         {
-            return DecodedStrings[1852] ?? Decode(1852, 222487, 16);
+            return DecodedStrings[1852] ?? Decode(1852, 222507, 16);
         }
 
         public static String LicenseChecking()
         {
-            return DecodedStrings[1853] ?? Decode(1853, 222503, 23);
+            return DecodedStrings[1853] ?? Decode(1853, 222523, 23);
         }
 
         public static String TrialPending()
         {
-            return DecodedStrings[1854] ?? Decode(1854, 222526, 12);
+            return DecodedStrings[1854] ?? Decode(1854, 222546, 12);
         }
 
         public static String TwoDigitFormat()
         {
-            return DecodedStrings[1855] ?? Decode(1855, 222538, 2);
+            return DecodedStrings[1855] ?? Decode(1855, 222558, 2);
         }
 
         public static String TimeSeparator()
         {
-            return DecodedStrings[1856] ?? Decode(1856, 222540, 1);
+            return DecodedStrings[1856] ?? Decode(1856, 222560, 1);
         }
 
         public static String TimeRemainingPrefix()
         {
-            return DecodedStrings[1857] ?? Decode(1857, 222541, 10);
+            return DecodedStrings[1857] ?? Decode(1857, 222561, 10);
         }
 
         public static String DaysSeparator()
         {
-            return DecodedStrings[1858] ?? Decode(1858, 222551, 2);
+            return DecodedStrings[1858] ?? Decode(1858, 222571, 2);
         }
 
         public static String LicenseExpiredStatus()
         {
-            return DecodedStrings[1859] ?? Decode(1859, 222553, 24);
+            return DecodedStrings[1859] ?? Decode(1859, 222573, 24);
         }
 
         public static String LicenseExpiredMessage()
         {
-            return DecodedStrings[1860] ?? Decode(1860, 222577, 62);
+            return DecodedStrings[1860] ?? Decode(1860, 222597, 62);
         }
 
         public static String SessionIdFormat()
         {
-            return DecodedStrings[1861] ?? Decode(1861, 222639, 1);
+            return DecodedStrings[1861] ?? Decode(1861, 222659, 1);
         }
 
         public static String SessionKeyMismatch()
         {
-            return DecodedStrings[1862] ?? Decode(1862, 222640, 60);
+            return DecodedStrings[1862] ?? Decode(1862, 222660, 60);
         }
 
         public static String ActivationFailedPrefix()
         {
-            return DecodedStrings[1863] ?? Decode(1863, 222700, 29);
+            return DecodedStrings[1863] ?? Decode(1863, 222720, 29);
         }
 
         public static String ActivationFailedSuffix()
         {
-            return DecodedStrings[1864] ?? Decode(1864, 222729, 2);
+            return DecodedStrings[1864] ?? Decode(1864, 222749, 2);
         }
 
         public static String LicenseSessionActive()
         {
-            return DecodedStrings[1865] ?? Decode(1865, 222731, 22);
+            return DecodedStrings[1865] ?? Decode(1865, 222751, 14);
         }
 
         public static String HeartbeatRetrying()
         {
-            return DecodedStrings[1866] ?? Decode(1866, 222753, 44);
+            return DecodedStrings[1866] ?? Decode(1866, 222765, 44);
         }
 
         public static String SessionEndFailed()
         {
-            return DecodedStrings[1867] ?? Decode(1867, 222797, 42);
+            return DecodedStrings[1867] ?? Decode(1867, 222809, 42);
         }
 
         public static String SessionExpired()
         {
-            return DecodedStrings[1868] ?? Decode(1868, 222839, 30);
+            return DecodedStrings[1868] ?? Decode(1868, 222851, 30);
         }
 
         public static String Show()
         {
-            return DecodedStrings[1869] ?? Decode(1869, 222869, 2);
+            return DecodedStrings[1869] ?? Decode(1869, 222881, 2);
         }
 
         public static String Hidden()
         {
-            return DecodedStrings[1870] ?? Decode(1870, 222871, 3);
+            return DecodedStrings[1870] ?? Decode(1870, 222883, 3);
         }
 
         public static String CloseOverlayPalette()
         {
-            return DecodedStrings[1871] ?? Decode(1871, 222874, 18);
+            return DecodedStrings[1871] ?? Decode(1871, 222886, 18);
         }
 
         public static String OpenOverlayPalette()
         {
-            return DecodedStrings[1872] ?? Decode(1872, 222892, 17);
+            return DecodedStrings[1872] ?? Decode(1872, 222904, 17);
         }
 
         public static String CloseOverlayTooltip()
         {
-            return DecodedStrings[1873] ?? Decode(1873, 222909, 17);
+            return DecodedStrings[1873] ?? Decode(1873, 222921, 17);
         }
 
         public static String OverlayPalette()
         {
-            return DecodedStrings[1874] ?? Decode(1874, 222926, 7);
+            return DecodedStrings[1874] ?? Decode(1874, 222938, 7);
         }
 
         public static String Channels()
         {
-            return DecodedStrings[1875] ?? Decode(1875, 222933, 8);
+            return DecodedStrings[1875] ?? Decode(1875, 222945, 8);
         }
 
         public static String Slots()
         {
-            return DecodedStrings[1876] ?? Decode(1876, 222941, 5);
+            return DecodedStrings[1876] ?? Decode(1876, 222953, 5);
         }
 
         public static String CardTag()
         {
-            return DecodedStrings[1877] ?? Decode(1877, 222946, 12);
+            return DecodedStrings[1877] ?? Decode(1877, 222958, 12);
         }
 
         public static String SlotDetailsTag()
         {
-            return DecodedStrings[1878] ?? Decode(1878, 222958, 20);
+            return DecodedStrings[1878] ?? Decode(1878, 222970, 20);
         }
 
         public static String SlotRowTag()
         {
-            return DecodedStrings[1879] ?? Decode(1879, 222978, 16);
+            return DecodedStrings[1879] ?? Decode(1879, 222990, 16);
         }
 
         public static String ConnectionKey()
         {
-            return DecodedStrings[1880] ?? Decode(1880, 222994, 10);
+            return DecodedStrings[1880] ?? Decode(1880, 223006, 10);
         }
 
         public static String ChannelsKey()
         {
-            return DecodedStrings[1881] ?? Decode(1881, 223004, 8);
+            return DecodedStrings[1881] ?? Decode(1881, 223016, 8);
         }
 
         public static String ReconnectKey()
         {
-            return DecodedStrings[1882] ?? Decode(1882, 223012, 9);
+            return DecodedStrings[1882] ?? Decode(1882, 223024, 9);
         }
 
         public static String MessagesKey()
         {
-            return DecodedStrings[1883] ?? Decode(1883, 223021, 8);
+            return DecodedStrings[1883] ?? Decode(1883, 223033, 8);
         }
 
         public static String HeadAdTtlKey()
         {
-            return DecodedStrings[1884] ?? Decode(1884, 223029, 11);
+            return DecodedStrings[1884] ?? Decode(1884, 223041, 11);
         }
 
         public static String CommunityKey()
         {
-            return DecodedStrings[1885] ?? Decode(1885, 223040, 9);
+            return DecodedStrings[1885] ?? Decode(1885, 223052, 9);
         }
 
         public static String CommandKeysKey()
         {
-            return DecodedStrings[1886] ?? Decode(1886, 223049, 12);
+            return DecodedStrings[1886] ?? Decode(1886, 223061, 12);
         }
 
         public static String TeleportKey()
         {
-            return DecodedStrings[1887] ?? Decode(1887, 223061, 8);
+            return DecodedStrings[1887] ?? Decode(1887, 223073, 8);
         }
 
         public static String ThemeKey()
         {
-            return DecodedStrings[1888] ?? Decode(1888, 223069, 5);
+            return DecodedStrings[1888] ?? Decode(1888, 223081, 5);
         }
 
         public static String SlotsKey()
         {
-            return DecodedStrings[1889] ?? Decode(1889, 223074, 5);
+            return DecodedStrings[1889] ?? Decode(1889, 223086, 5);
         }
 
         public static String AdvancedKey()
         {
-            return DecodedStrings[1890] ?? Decode(1890, 223079, 8);
+            return DecodedStrings[1890] ?? Decode(1890, 223091, 8);
         }
 
         public static String RegionLimitExceeded()
         {
-            return DecodedStrings[1891] ?? Decode(1891, 223087, 39);
+            return DecodedStrings[1891] ?? Decode(1891, 223099, 39);
         }
 
         public static String TableNeedsCell()
         {
-            return DecodedStrings[1892] ?? Decode(1892, 223126, 7);
+            return DecodedStrings[1892] ?? Decode(1892, 223138, 7);
         }
 
         public static String PrimaryFont()
@@ -9728,102 +9728,102 @@ namespace Localization
 
         public static String Theme()
         {
-            return DecodedStrings[1894] ?? Decode(1894, 223133, 5);
+            return DecodedStrings[1894] ?? Decode(1894, 223145, 5);
         }
 
         public static String NavigationButton()
         {
-            return DecodedStrings[1895] ?? Decode(1895, 223138, 14);
+            return DecodedStrings[1895] ?? Decode(1895, 223150, 14);
         }
 
         public static String ShowPalette()
         {
-            return DecodedStrings[1896] ?? Decode(1896, 223152, 12);
+            return DecodedStrings[1896] ?? Decode(1896, 223164, 12);
         }
 
         public static String Off()
         {
-            return DecodedStrings[1897] ?? Decode(1897, 223164, 3);
+            return DecodedStrings[1897] ?? Decode(1897, 223176, 3);
         }
 
         public static String Ready()
         {
-            return DecodedStrings[1898] ?? Decode(1898, 223167, 5);
+            return DecodedStrings[1898] ?? Decode(1898, 223179, 5);
         }
 
         public static String StateSeparator()
         {
-            return DecodedStrings[1899] ?? Decode(1899, 223172, 2);
+            return DecodedStrings[1899] ?? Decode(1899, 223184, 2);
         }
 
         public static String TooltipReadyState()
         {
-            return DecodedStrings[1900] ?? Decode(1900, 223174, 29);
+            return DecodedStrings[1900] ?? Decode(1900, 223186, 29);
         }
 
         public static String Enabled()
         {
-            return DecodedStrings[1901] ?? Decode(1901, 223203, 2);
+            return DecodedStrings[1901] ?? Decode(1901, 223215, 2);
         }
 
         public static String LightIcon()
         {
-            return DecodedStrings[1902] ?? Decode(1902, 223205, 3);
+            return DecodedStrings[1902] ?? Decode(1902, 223217, 3);
         }
 
         public static String DarkIcon()
         {
-            return DecodedStrings[1903] ?? Decode(1903, 223208, 3);
+            return DecodedStrings[1903] ?? Decode(1903, 223220, 3);
         }
 
         public static String LightThemeTooltip()
         {
-            return DecodedStrings[1904] ?? Decode(1904, 223211, 25);
+            return DecodedStrings[1904] ?? Decode(1904, 223223, 25);
         }
 
         public static String DarkThemeTooltip()
         {
-            return DecodedStrings[1905] ?? Decode(1905, 223236, 24);
+            return DecodedStrings[1905] ?? Decode(1905, 223248, 24);
         }
 
         public static String Applications()
         {
-            return DecodedStrings[1906] ?? Decode(1906, 223260, 8);
+            return DecodedStrings[1906] ?? Decode(1906, 223272, 8);
         }
 
         public static String InstanceFormat()
         {
-            return DecodedStrings[1907] ?? Decode(1907, 223268, 2);
+            return DecodedStrings[1907] ?? Decode(1907, 223280, 2);
         }
 
         public static String FloatingToggleTag()
         {
-            return DecodedStrings[1908] ?? Decode(1908, 223270, 23);
+            return DecodedStrings[1908] ?? Decode(1908, 223282, 23);
         }
 
         public static String AppMenu()
         {
-            return DecodedStrings[1909] ?? Decode(1909, 223293, 12);
+            return DecodedStrings[1909] ?? Decode(1909, 223305, 12);
         }
 
         public static String OpenApps()
         {
-            return DecodedStrings[1910] ?? Decode(1910, 223305, 27);
+            return DecodedStrings[1910] ?? Decode(1910, 223317, 27);
         }
 
         public static String UpdateAvailable()
         {
-            return DecodedStrings[1911] ?? Decode(1911, 223332, 29);
+            return DecodedStrings[1911] ?? Decode(1911, 223344, 29);
         }
 
         public static String VersionCheckFailed()
         {
-            return DecodedStrings[1912] ?? Decode(1912, 223361, 26);
+            return DecodedStrings[1912] ?? Decode(1912, 223373, 26);
         }
 
         public static String KeyValidated()
         {
-            return DecodedStrings[1913] ?? Decode(1913, 223387, 24);
+            return DecodedStrings[1913] ?? Decode(1913, 223399, 24);
         }
 
         public static String StatusPaymentPending()
@@ -9833,57 +9833,62 @@ namespace Localization
 
         public static String RouteFileName()
         {
-            return DecodedStrings[1915] ?? Decode(1915, 223411, 9);
+            return DecodedStrings[1915] ?? Decode(1915, 223423, 9);
         }
 
         public static String RouteRegion()
         {
-            return DecodedStrings[1916] ?? Decode(1916, 223420, 5);
+            return DecodedStrings[1916] ?? Decode(1916, 223432, 5);
         }
 
         public static String RouteToggle()
         {
-            return DecodedStrings[1917] ?? Decode(1917, 223425, 6);
+            return DecodedStrings[1917] ?? Decode(1917, 223437, 6);
         }
 
         public static String WalkerStopped()
         {
-            return DecodedStrings[1918] ?? Decode(1918, 223431, 14);
+            return DecodedStrings[1918] ?? Decode(1918, 223443, 14);
         }
 
         public static String WalkerStoppedByUser()
         {
-            return DecodedStrings[1919] ?? Decode(1919, 223445, 25);
+            return DecodedStrings[1919] ?? Decode(1919, 223457, 25);
         }
 
         public static String RouteForward()
         {
-            return DecodedStrings[1920] ?? Decode(1920, 223470, 7);
+            return DecodedStrings[1920] ?? Decode(1920, 223482, 7);
         }
 
         public static String RouteBackward()
         {
-            return DecodedStrings[1921] ?? Decode(1921, 223477, 8);
+            return DecodedStrings[1921] ?? Decode(1921, 223489, 8);
         }
 
         public static String ArrowRight()
         {
-            return DecodedStrings[1922] ?? Decode(1922, 223485, 3);
+            return DecodedStrings[1922] ?? Decode(1922, 223497, 3);
         }
 
         public static String ArrowUp()
         {
-            return DecodedStrings[1923] ?? Decode(1923, 223488, 3);
+            return DecodedStrings[1923] ?? Decode(1923, 223500, 3);
         }
 
         public static String ArrowDown()
         {
-            return DecodedStrings[1924] ?? Decode(1924, 223491, 3);
+            return DecodedStrings[1924] ?? Decode(1924, 223503, 3);
         }
 
         public static String RouteDetour()
         {
-            return DecodedStrings[1925] ?? Decode(1925, 223494, 17);
+            return DecodedStrings[1925] ?? Decode(1925, 223506, 17);
+        }
+
+        public static String ViewNotSettled()
+        {
+            return DecodedStrings[1926] ?? Decode(1926, 223523, 51);
         }
        
 

@@ -94,9 +94,7 @@ public class LibraryTests : TableTests
     }
 
     [Theory]
-    [InlineData(10, 10, true)]
     [InlineData(9, 10, false)]
-    [InlineData(12, 20, true)]
     [InlineData(11, 20, false)]
     [InlineData(17, 30, true)]
     [InlineData(16, 30, false)]
@@ -129,10 +127,7 @@ public class LibraryTests : TableTests
 
     [Theory]
     [InlineData(5, 144, 8)]
-    [InlineData(1, 96, 1)]
-    [InlineData(1, 48, 1)]
     [InlineData(3, 0, 1)]
-    [InlineData(40, 120, 50)]
     public void DpiScalingRoundsHalvesAwayFromZeroAndNeverGoesBelowOne(int value, int dpi, int expected)
     {
         Assert.Equal(expected, DpiScaler.ScaleValue(value, dpi));

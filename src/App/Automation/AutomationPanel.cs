@@ -66,21 +66,22 @@ internal sealed class AutomationPanel : Form, IBotModule
     }
 
     /// <summary>
-    /// The trial or licence ended: the walker stops and the overlay is disabled.
+    /// The trial or licence ended: the walker stops, the overlay is disabled and the window says
+    /// why.
     /// </summary>
-    internal void StopTrial()
+    internal void StopTrial(string reason)
     {
         walker.Stop();
         overlay.Enabled = false;
+        status.Text = reason;
     }
 
     /// <summary>
-    /// As StopTrial, and the window says that the licence session ended.
+    /// As StopTrial, for a licence session that ended.
     /// </summary>
     internal void StopTrialWithStatus()
     {
-        StopTrial();
-        status.Text = StringTable.SessionExpired();
+        StopTrial(StringTable.SessionExpired());
     }
 
     internal void ResumeTrial()

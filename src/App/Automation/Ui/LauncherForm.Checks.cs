@@ -69,6 +69,10 @@ internal sealed partial class LauncherForm : Form
                 key.Text = savedKey;
                 await CheckLicenseAsync(true);
             }
+            else
+            {
+                await RequestTrialAsync();
+            }
         }
         catch (Exception ex) when (ex is IOException or HttpRequestException or OperationCanceledException)
         {

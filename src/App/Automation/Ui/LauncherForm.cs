@@ -600,7 +600,7 @@ internal sealed partial class LauncherForm : IBotModule
         licenseStatus.Text = trialExpired ? StringTable.TrialExpiredStatus() : StringTable.LicenseExpiredStatus();
         foreach (AutomationPanel window in windows.Values.ToArray())
         {
-            window.StopTrial();
+            window.StopTrial(licenseStatus.Text);
         }
         // Brings back a hidden launcher so the message box has a visible owner.
         Show();
