@@ -73,7 +73,7 @@ namespace Automation
         {
             // For example, dy 10 needs dx of at least 10, dy 20 needs 12, and dy 30 needs 17.
             return dy > 0 && dx >= Math.Min(dy, 12)
-                && dx >= Math.Ceiling(dy * 0.55);
+                && dx * 100 >= dy * 55;
         }
     }
 }

@@ -203,6 +203,7 @@ namespace Automation
                         bool timedOut = false;
                         bool arrived = false;
                         bool retried = false;
+                        bool dropped = false;
                         int startWaypoint = waypointIndex;
                         int startDirection;
                         lock (_state.Sync)
@@ -312,9 +313,9 @@ namespace Automation
                                     $"{StringTable.OZ()}{shown.ToString(StringTable.gA())}{StringTable.CG()}{stepPixels.ToString(StringTable.Ft())}{StringTable.Oz()}{elapsed}{StringTable.OY()}");
 
                                 // On success the tile moves by the step plus any correction, and
-                                // the stuck counters reset. Breaking out with both arrived and
-                                // timedOut false falls through to the waypoint advance after the
-                                // loop.
+                                // the stuck counters reset. Breaking out with arrived, timedOut
+                                // and dropped false falls through to the waypoint advance after
+                                // the loop.
                                 if (IsWithinTolerance(progress, stepPixels))
                                 {
                                     lock (_state.Sync)
@@ -355,8 +356,9 @@ namespace Automation
                                 }
 
                                 // The step is dropped if a pause began or the waypoint index or
-                                // direction changed since it started. RouteStepInFlight is cleared
-                                // in the same lock that makes this decision.
+                                // direction changed since it started, and the outer loop measures
+                                // again. RouteStepInFlight is cleared in the same lock that makes
+                                // this decision.
                                 bool abandon;
                                 lock (_state.Sync)
                                 {
@@ -368,7 +370,8 @@ namespace Automation
                                 }
                                 if (abandon)
                                 {
-                                    continue;
+                                    dropped = true;
+                                    break;
                                 }
 
                                 // Resends the same step's input. The stall timer restarts so the
@@ -390,6 +393,11 @@ namespace Automation
                         if (token.IsCancellationRequested)
                         {
                             return;
+                        }
+
+                        if (dropped)
+                        {
+                            continue;
                         }
 
                         if (arrived)

@@ -71,6 +71,11 @@ internal static class ClientRegistry
             // disposed. Frames for an unregistered key are not stored, so a late frame cannot
             // bring back a removed entry.
             lastReceipts[pluginAccessKey] = frame.Clone();
+            // An Unregister between the check and the store has already removed the key.
+            if (!clients.ContainsKey(pluginAccessKey))
+            {
+                lastReceipts.TryRemove(pluginAccessKey, out _);
+            }
         }
         SendReceipt(pluginAccessKey, StringTable.CX(), StringTable.Cx(), null);
     }
@@ -102,7 +107,7 @@ internal static class ClientRegistry
     {
         // Checked before the lookup so a cancelled request never reaches the dispatch callback.
         cancellationToken.ThrowIfCancellationRequested();
-        if (!clients.TryGetValue(pluginAccessKey!, out var d))
+        if (pluginAccessKey == null || !clients.TryGetValue(pluginAccessKey, out var d))
         {
             throw new IOException(StringTable.cA());
         }

@@ -932,8 +932,11 @@ internal sealed partial class OverlayPanel : Panel
     private void UpdateContentEnabled()
     {
         // Mirrors the panel's Enabled state onto both separate windows, which do not inherit it.
+        // The panel is the launcher's content, so Enabled also reads the launcher's state; the
+        // launcher is enabled first so that Enabled reads the panel's own.
         if (launcher is not null)
         {
+            launcher.Enabled = true;
             launcher.Enabled = Enabled;
         }
 
