@@ -45,7 +45,7 @@ namespace Automation
                         return;
                     }
                     // A zero handle, or a false result from the lookup, stops the script.
-                    if (targetHwnd == 0 || !ProcessLookup.A(targetHwnd))
+                    if (targetHwnd == 0 || !ProcessLookup.IsWindow(targetHwnd))
                     {
                         StopScript(StringTable.Oq());
                         return;

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using Automation;
 
 namespace App.Automation
 {
@@ -84,15 +85,15 @@ namespace App.Automation
             // The DC gets its old object back before the bitmap it held is deleted.
             if (_memoryDc != 0 && _previousObject != 0)
             {
-                global::Automation.ProcessLookup.bje(_memoryDc, _previousObject);
+                ProcessLookup.SelectObject(_memoryDc, _previousObject);
             }
             if (_bitmap != 0)
             {
-                global::Automation.ProcessLookup.D(_bitmap);
+                ProcessLookup.DeleteObject(_bitmap);
             }
             if (_memoryDc != 0)
             {
-                global::Automation.ProcessLookup.d(_memoryDc);
+                ProcessLookup.DeleteDC(_memoryDc);
             }
             _bits = 0;
             _memoryDc = 0;

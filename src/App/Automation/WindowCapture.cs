@@ -1,5 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
+using Automation;
+using Localization;
 
 namespace App.Automation
 {
@@ -25,7 +27,7 @@ namespace App.Automation
         {
             int width;
             int height;
-            if (!global::Automation.ProcessLookup.A(hwnd, out width, out height))
+            if (!ProcessLookup.GetClientSize(hwnd, out width, out height))
             {
                 return (ScreenCapture)null;
             }
@@ -75,7 +77,7 @@ namespace App.Automation
         {
             int width;
             int height;
-            if (!global::Automation.ProcessLookup.A(hwnd, out width, out height))
+            if (!ProcessLookup.GetClientSize(hwnd, out width, out height))
             {
                 return (ScreenCapture)null;
             }
@@ -114,13 +116,13 @@ namespace App.Automation
 
         private static ScreenCapture CaptureCore(nint hwnd, int x, int y, int width, int height, int windowWidth, int windowHeight, bool preferPrintWindow)
         {
-            if (hwnd == 0 || !global::Automation.ProcessLookup.A(hwnd))
+            if (hwnd == 0 || !ProcessLookup.IsWindow(hwnd))
             {
                 return (ScreenCapture)null;
             }
 
             nint screenDc;
-            screenDc = global::Automation.ProcessLookup.C(0);
+            screenDc = ProcessLookup.GetDC(0);
             if (screenDc == 0)
             {
                 return (ScreenCapture)null;
@@ -134,18 +136,18 @@ namespace App.Automation
             bitmap = 0;
             try
             {
-                memoryDc = global::Automation.ProcessLookup.c(screenDc);
+                memoryDc = ProcessLookup.CreateCompatibleDC(screenDc);
                 if (memoryDc == 0)
                 {
                     return (ScreenCapture)null;
                 }
 
-                global::Automation.ProcessLookup.yg bitmapInfo;
-                bitmapInfo = new global::Automation.ProcessLookup.yg
+                ProcessLookup.BitmapInfo bitmapInfo;
+                bitmapInfo = new ProcessLookup.BitmapInfo
                 {
-                    bmiHeader = new global::Automation.ProcessLookup.ye
+                    bmiHeader = new ProcessLookup.BitmapInfoHeader
                     {
-                        biSize = (uint)Marshal.SizeOf<global::Automation.ProcessLookup.ye>(),
+                        biSize = (uint)Marshal.SizeOf<ProcessLookup.BitmapInfoHeader>(),
                         biWidth = width,
                         biHeight = -height,
                         biPlanes = 1,
@@ -154,45 +156,45 @@ namespace App.Automation
                         biSizeImage = (uint)(width * height * 4)
                     }
                 };
-                bitmap = global::Automation.ProcessLookup.A(screenDc, ref bitmapInfo, 0, out var bits, 0, 0);
+                bitmap = ProcessLookup.CreateDIBSection(screenDc, ref bitmapInfo, 0, out var bits, 0, 0);
                 if (bitmap == 0 || bits == 0)
                 {
                     return (ScreenCapture)null;
                 }
 
-                previousObject = global::Automation.ProcessLookup.bje(memoryDc, bitmap);
+                previousObject = ProcessLookup.SelectObject(memoryDc, bitmap);
                 bool captured;
                 string method;
                 captured = false;
-                method = global::Localization.StringTable.cB();
+                method = StringTable.cB();
                 // This first path applies only when the region covers the whole window.
                 if (preferPrintWindow && x == 0 && y == 0 && width == windowWidth && height == windowHeight)
                 {
-                    captured = global::Automation.ProcessLookup.A(hwnd, memoryDc, 3u);
+                    captured = ProcessLookup.PrintWindow(hwnd, memoryDc, 3u);
                     if (captured)
                     {
-                        method = global::Localization.StringTable.cb();
+                        method = StringTable.cb();
                     }
                 }
 
                 if (!captured)
                 {
                     nint windowDc;
-                    windowDc = global::Automation.ProcessLookup.C(hwnd);
+                    windowDc = ProcessLookup.GetDC(hwnd);
                     if (windowDc != 0)
                     {
                         // windowDc is released even if the copy throws.
                         try
                         {
-                            captured = global::Automation.ProcessLookup.A(memoryDc, 0, 0, width, height, windowDc, x, y, 1087111200);
+                            captured = ProcessLookup.BitBlt(memoryDc, 0, 0, width, height, windowDc, x, y, 1087111200);
                             if (captured)
                             {
-                                method = global::Localization.StringTable.cC();
+                                method = StringTable.cC();
                             }
                         }
                         finally
                         {
-                            global::Automation.ProcessLookup.A(hwnd, windowDc);
+                            ProcessLookup.ReleaseDC(hwnd, windowDc);
                         }
                     }
                 }
@@ -214,20 +216,20 @@ namespace App.Automation
             }
             finally
             {
-                global::Automation.ProcessLookup.A(0, screenDc);
+                ProcessLookup.ReleaseDC(0, screenDc);
                 if (previousObject != 0 && memoryDc != 0)
                 {
-                    global::Automation.ProcessLookup.bje(memoryDc, previousObject);
+                    ProcessLookup.SelectObject(memoryDc, previousObject);
                 }
 
                 if (bitmap != 0)
                 {
-                    global::Automation.ProcessLookup.D(bitmap);
+                    ProcessLookup.DeleteObject(bitmap);
                 }
 
                 if (memoryDc != 0)
                 {
-                    global::Automation.ProcessLookup.d(memoryDc);
+                    ProcessLookup.DeleteDC(memoryDc);
                 }
             }
         }
