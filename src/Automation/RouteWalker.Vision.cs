@@ -45,7 +45,7 @@ namespace Automation
         /// <summary>
         /// The frame's high-contrast grid points, thinned evenly to at most MaximumFeatures.
         /// </summary>
-        internal static List<Feature> B(ScreenCapture frame)
+        internal static List<Feature> FindFeatures(ScreenCapture frame)
         {
             List<Feature> features = [];
             for (int y = 0; y + FeatureGrid < frame.Height; y += FeatureGrid)
@@ -80,7 +80,7 @@ namespace Automation
         /// known, a one-tile drift in any direction is tried too, and a clearly better drift match
         /// is returned with its shift.
         /// </summary>
-        internal static (Match, int, int) A(List<Feature> features, ScreenCapture frame, int dx, int dy, double progress, int stepPixels, int tileWidth, int tileHeight, int correctionX, int correctionY)
+        internal static (Match, int, int) MeasureStep(List<Feature> features, ScreenCapture frame, int dx, int dy, double progress, int stepPixels, int tileWidth, int tileHeight, int correctionX, int correctionY)
         {
             Match best = Search(features, frame, dx, dy, progress, stepPixels, correctionX * tileWidth, correctionY * tileHeight);
             int shiftX = 0;
@@ -112,9 +112,9 @@ namespace Automation
         /// <summary>
         /// Keeps the frame's features as the settled view that passive tracking compares against.
         /// </summary>
-        private void A(ScreenCapture frame)
+        private void KeepSettledView(ScreenCapture frame)
         {
-            List<Feature> features = B(frame);
+            List<Feature> features = FindFeatures(frame);
             lock (_state.Sync)
             {
                 _state.Reference = features;

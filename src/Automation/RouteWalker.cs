@@ -85,9 +85,9 @@ namespace Automation
 
                     // When this returns true, its offset input is sent instead of a route step.
                     // After a failed send the loop waits 140 ms before the next pass.
-                    if (TryGetPlayerOffset(out int offsetX, out int offsetY, out int offsetZ, out int offsetW))
+                    if (TryGetPlayerOffset(out int stepX, out int stepY, out int resumeIndex, out int resumeDirection))
                     {
-                        if (!await SendMoveInputAsync(targetHwnd, offsetX, offsetY, offsetZ, offsetW, token))
+                        if (!await SendMoveInputAsync(targetHwnd, stepX, stepY, resumeIndex, resumeDirection, token))
                         {
                             await Task.Delay(140, token);
                         }
@@ -140,7 +140,7 @@ namespace Automation
                             return;
                         }
 
-                        List<Feature> features = B(frame);
+                        List<Feature> features = FindFeatures(frame);
                         // Fewer than 50 features is treated like a failed capture and stops the
                         // script with the same message.
                         if (features.Count < 50)
@@ -169,7 +169,7 @@ namespace Automation
                             _state.RouteStepInFlight = true;
                         }
 
-                        if (!a(dx, dy))
+                        if (!PostStepKey(dx, dy))
                         {
                             StopScript(StringTable.Os());
                             return;
@@ -197,8 +197,8 @@ namespace Automation
                         }
 
                         _ui(
-                            $"{StringTable.FN()}{bjy()}{StringTable.OT()}{waypointIndex + 1}",
-                            $"{StringTable.Ot()}{B(dx, dy)}{StringTable.OU()}{stepPixels}{StringTable.Ou()}");
+                            $"{StringTable.FN()}{DirectionText()}{StringTable.OT()}{waypointIndex + 1}",
+                            $"{StringTable.Ot()}{OffsetArrows(dx, dy)}{StringTable.OU()}{stepPixels}{StringTable.Ou()}");
 
                         bool timedOut = false;
                         bool arrived = false;
@@ -224,7 +224,7 @@ namespace Automation
                                     return;
                                 }
 
-                                var (match, shiftX, shiftY) = A(features, stepFrame, dx, dy, progress, stepPixels, tileWidth, tileHeight, correctionX, correctionY);
+                                var (match, shiftX, shiftY) = MeasureStep(features, stepFrame, dx, dy, progress, stepPixels, tileWidth, tileHeight, correctionX, correctionY);
                                 // Only the first non-zero shift is kept. Later frames pass it back
                                 // in, and any further shift they report is ignored for the rest of
                                 // this step.
@@ -233,8 +233,8 @@ namespace Automation
                                     correctionX = shiftX;
                                     correctionY = shiftY;
                                     _ui(
-                                        $"{StringTable.FN()}{bjy()}{StringTable.Ov()}{waypointIndex + 1}",
-                                        $"{StringTable.OW()}{B(correctionX, correctionY)}{StringTable.Ow()}{B(dx, dy)}{StringTable.OX()}");
+                                        $"{StringTable.FN()}{DirectionText()}{StringTable.Ov()}{waypointIndex + 1}",
+                                        $"{StringTable.OW()}{OffsetArrows(correctionX, correctionY)}{StringTable.Ow()}{OffsetArrows(dx, dy)}{StringTable.OX()}");
                                 }
 
                                 long now = Environment.TickCount64;
@@ -276,7 +276,7 @@ namespace Automation
                                                     _state.OverlayPlayerPxY = (double)_state.PlayerTileY * tileHeight;
                                                     _state.RouteStepInFlight = false;
                                                 }
-                                                A(stepFrame);
+                                                KeepSettledView(stepFrame);
                                                 _overlayChanged();
                                                 arrived = true;
                                                 break;
@@ -309,7 +309,7 @@ namespace Automation
 
                                 long sinceProgress = now - lastProgressTick;
                                 _ui(
-                                    $"{StringTable.FN()}{bjy()}{StringTable.oA()}{waypointIndex + 1}",
+                                    $"{StringTable.FN()}{DirectionText()}{StringTable.oA()}{waypointIndex + 1}",
                                     $"{StringTable.OZ()}{shown.ToString(StringTable.gA())}{StringTable.CG()}{stepPixels.ToString(StringTable.Ft())}{StringTable.Oz()}{elapsed}{StringTable.OY()}");
 
                                 // On success the tile moves by the step plus any correction, and
@@ -329,7 +329,7 @@ namespace Automation
                                     stuckWaypointIndex = -1;
                                     stuckDirection = 0;
                                     stuckCount = 0;
-                                    A(stepFrame);
+                                    KeepSettledView(stepFrame);
                                     _overlayChanged();
                                     break;
                                 }
@@ -376,7 +376,7 @@ namespace Automation
 
                                 // Resends the same step's input. The stall timer restarts so the
                                 // next stall is measured from this send.
-                                if (!a(dx, dy))
+                                if (!PostStepKey(dx, dy))
                                 {
                                     StopScript(StringTable.oC());
                                     return;
@@ -447,7 +447,7 @@ namespace Automation
                             await Task.Delay(1000, token);
                             _ui(
                                 StringTable.Ok(),
-                                $"{status}{StringTable.oG()}{waypointIndex + 1}{StringTable.og()}{B(dx, dy)}");
+                                $"{status}{StringTable.oG()}{waypointIndex + 1}{StringTable.og()}{OffsetArrows(dx, dy)}");
                             continue;
                         }
 
@@ -461,8 +461,8 @@ namespace Automation
                         }
                         _overlayChanged();
                         _ui(
-                            $"{StringTable.FN()}{bjy()}{StringTable.oH()}{waypointIndex + 1}{StringTable.oh()}",
-                            $"{StringTable.oI()}{waypointIndex + 1}{StringTable.oi()}{_state.CurrentWaypointIndex + 1}{StringTable.CN()}{bjy()}");
+                            $"{StringTable.FN()}{DirectionText()}{StringTable.oH()}{waypointIndex + 1}{StringTable.oh()}",
+                            $"{StringTable.oI()}{waypointIndex + 1}{StringTable.oi()}{_state.CurrentWaypointIndex + 1}{StringTable.CN()}{DirectionText()}");
                     }
                 }
             }
