@@ -119,7 +119,7 @@ namespace App {
             ValidateInput(license, device);
             using HttpRequestMessage request = new(HttpMethod.Post, StringTable.lQ());
             // The licence is trimmed before sending, but the device is sent as given.
-            request.Content = new StringContent(JsonSerializer.Serialize(new rk<string, string, string, int>(license.Trim(), device, StringTable.lq(), 9)), Encoding.UTF8, StringTable.lR());
+            request.Content = new StringContent(JsonSerializer.Serialize(new ActivationRequest(license.Trim(), device, StringTable.lq(), 9)), Encoding.UTF8, StringTable.lR());
             using HttpResponseMessage response = await http.SendAsync(request, token);
             string body = await response.Content.ReadAsStringAsync(token);
             ActivationResult result;
@@ -144,7 +144,7 @@ namespace App {
         internal async Task<SessionResult> RefreshSessionAsync(string license, string device, string sessionId, CancellationToken token = default) {
             ValidateInput(license, device, sessionId);
             using HttpRequestMessage request = new(HttpMethod.Post, StringTable.MG());
-            request.Content = new StringContent(JsonSerializer.Serialize(new rn<string, string, string, int>(license.Trim(), device, sessionId, 9)), Encoding.UTF8, StringTable.lR());
+            request.Content = new StringContent(JsonSerializer.Serialize(new SessionRefreshRequest(license.Trim(), device, sessionId, 9)), Encoding.UTF8, StringTable.lR());
             request.Headers.Accept.Add(new MediaTypeWithQualityHeaderValue(StringTable.lR()));
             using HttpResponseMessage response = await http.SendAsync(request, token);
             string body = await response.Content.ReadAsStringAsync(token);
@@ -191,7 +191,7 @@ namespace App {
         internal async Task<SessionResult> StartSessionAsync(string license, string device, string sessionId, CancellationToken token = default) {
             ValidateInput(license, device, sessionId);
             using HttpRequestMessage request = new(HttpMethod.Post, StringTable.MM());
-            request.Content = new StringContent(JsonSerializer.Serialize(new rm<string, string, string, string, int>(license.Trim(), device, StringTable.lq(), sessionId, 9)), Encoding.UTF8, StringTable.lR());
+            request.Content = new StringContent(JsonSerializer.Serialize(new SessionStartRequest(license.Trim(), device, StringTable.lq(), sessionId, 9)), Encoding.UTF8, StringTable.lR());
             using HttpResponseMessage response = await http.SendAsync(request, token);
             string body = await response.Content.ReadAsStringAsync(token);
             SessionResult result;
@@ -216,7 +216,7 @@ namespace App {
             // Needs only the device, so it can run before any licence is entered.
             if (string.IsNullOrWhiteSpace(device)) throw new IOException(StringTable.cU());
             using HttpRequestMessage request = new(HttpMethod.Post, StringTable.MP());
-            request.Content = new StringContent(JsonSerializer.Serialize(new rl<string, string, int>(device, StringTable.lq(), 9)), Encoding.UTF8, StringTable.lR());
+            request.Content = new StringContent(JsonSerializer.Serialize(new DeviceStatusRequest(device, StringTable.lq(), 9)), Encoding.UTF8, StringTable.lR());
             using HttpResponseMessage response = await http.SendAsync(request, token);
             string body = await response.Content.ReadAsStringAsync(token);
             if (!response.IsSuccessStatusCode) throw new IOException($"{StringTable.Mp()}{(int)response.StatusCode}{StringTable.bC()}");

@@ -29,10 +29,10 @@ internal sealed record SessionResult(
 internal sealed class SessionLostException(string message) : IOException(message);
 
 // Request bodies. Their property names are the wire format the server reads.
-internal sealed record rk<TKey, TDevice, TProduct, TVersion>(TKey key, TDevice device, TProduct product, TVersion versionId);
+internal sealed record ActivationRequest(string key, string device, string product, int versionId);
 
-internal sealed record rl<TDevice, TProduct, TVersion>(TDevice device, TProduct product, TVersion versionId);
+internal sealed record DeviceStatusRequest(string device, string product, int versionId);
 
-internal sealed record rm<TKey, TDevice, TProduct, TSession, TVersion>(TKey key, TDevice device, TProduct product, TSession sessionId, TVersion versionId);
+internal sealed record SessionStartRequest(string key, string device, string product, string sessionId, int versionId);
 
-internal sealed record rn<TKey, TDevice, TSession, TVersion>(TKey key, TDevice device, TSession sessionId, TVersion versionId);
+internal sealed record SessionRefreshRequest(string key, string device, string sessionId, int versionId);
