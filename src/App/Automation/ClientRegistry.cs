@@ -107,10 +107,10 @@ internal static class ClientRegistry
     {
         // Checked before the lookup so a cancelled request never reaches the dispatch callback.
         cancellationToken.ThrowIfCancellationRequested();
-        if (pluginAccessKey == null || !clients.TryGetValue(pluginAccessKey, out var d))
+        if (pluginAccessKey == null || !clients.TryGetValue(pluginAccessKey, out var dispatch))
         {
             throw new IOException(StringTable.cA());
         }
-        return d(method!, cancellationToken);
+        return dispatch(method!, cancellationToken);
     }
 }

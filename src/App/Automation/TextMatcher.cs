@@ -28,8 +28,8 @@ internal static class TextMatcher
 
     internal static bool IsMatch(string? actualName, string? allowedName, string matchMode = "")
     {
-        var actual = Normalize2(actualName);
-        var allowed = Normalize2(allowedName);
+        var actual = Normalize(actualName);
+        var allowed = Normalize(allowedName);
         // Blank entries never match anything, even in a mode that matches any name.
         if (actual.Length == 0 || allowed.Length == 0) return false;
 
@@ -39,7 +39,7 @@ internal static class TextMatcher
         // literally.
         if (allowed.Equals(AuthDefaults.ModeRegex, StringComparison.OrdinalIgnoreCase))
         {
-            var custom = Normalize2(matchMode);
+            var custom = Normalize(matchMode);
             if (custom.Length == 0) return false;
             pattern = BoundaryPattern(string.Join(RegexDefaults.Whitespace, custom.Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(Regex.Escape)));
         }
@@ -76,7 +76,7 @@ internal static class TextMatcher
         catch (RegexMatchTimeoutException) { return false; }
     }
 
-    internal static string Normalize2(string? value)
+    internal static string Normalize(string? value)
     {
         // Applies Unicode normalization, collapses whitespace runs into single spaces, then trims.
         return Regex.Replace((value ?? string.Empty).Normalize(), RegexDefaults.Whitespace, RegexDefaults.Space).Trim();
@@ -84,7 +84,7 @@ internal static class TextMatcher
 
     internal static string NormalizeUpper(string? value)
     {
-        return Normalize2(value).ToUpperInvariant();
+        return Normalize(value).ToUpperInvariant();
     }
 
     // Names/messages can contain most punctuation, but rejecting Unicode control
@@ -94,8 +94,8 @@ internal static class TextMatcher
         // Control characters are checked on the raw value, so a tab or newline rejects the input
         // even though normalizing would collapse it. The 1..255 length is measured after trimming.
         if (value is null || value.Any(char.IsControl)) return false;
-        var normalized = Normalize2(value).Length;
-        return normalized > 0 && normalized <= 255;
+        var length = Normalize(value).Length;
+        return length > 0 && length <= 255;
     }
 
     private static string BoundaryPattern(string value)

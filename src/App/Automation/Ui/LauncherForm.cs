@@ -283,8 +283,8 @@ internal sealed partial class LauncherForm : IBotModule
         trialRequestAttempted = false;
         validate.Click += OnLicenseCheckClick;
         // The version check runs when the form first shows, and Retry runs the same check.
-        Shown += OnVersionRetryClick;
-        retryVersion.Click += OnVersionRecheckClick;
+        Shown += OnLauncherShown;
+        retryVersion.Click += OnVersionRetryClick;
         launch.Click += OnLaunchClick;
         trialTimer.Tick += OnTrialTimerTick;
         trialTimer.Start();
@@ -410,12 +410,12 @@ internal sealed partial class LauncherForm : IBotModule
         Theme.RefreshControl(this);
     }
 
-    private async void OnVersionRetryClick(object? sender, EventArgs e)
+    private async void OnLauncherShown(object? sender, EventArgs e)
     {
         await CheckVersionAsync();
     }
 
-    private async void OnVersionRecheckClick(object? sender, EventArgs e)
+    private async void OnVersionRetryClick(object? sender, EventArgs e)
     {
         await CheckVersionAsync();
     }
