@@ -36,9 +36,8 @@ namespace Automation
 		{
 			// Only the controls are kept and hidden here. Their DPI scaling waits until the form
 			// has been shown.
-			pages = entries.Select(((string, Control) entry) => entry.Item2).ToArray();
-			Control[] array = pages;
-			foreach (Control control in array)
+			pages = entries.Select(entry => entry.Item2).ToArray();
+			foreach (Control control in pages)
 			{
 				control.Dock = DockStyle.Fill;
 				control.Visible = false;
@@ -63,8 +62,7 @@ namespace Automation
 		/// </summary>
 		internal void ResizeToFit(Size preferredSize, Size maximumSize)
 		{
-			FlowLayoutPanel flowLayoutPanel = page;
-			if (flowLayoutPanel == null)
+			if (page == null)
 			{
 				return;
 			}
@@ -79,7 +77,7 @@ namespace Automation
 			MinimumSize = DpiScaler.ScaleSize(new Size(300, 140), deviceDpi);
 			// At 144 DPI a preferred 320x200 becomes 480x300, and the minimum is 450x210.
 			base.ClientSize = new Size(Math.Clamp(scaledSize.Width, minimumWidth, maximumWidth), Math.Clamp(scaledSize.Height, minimumHeight, maximumHeight));
-			flowLayoutPanel.PerformLayout();
+			page.PerformLayout();
 		}
 		/// <summary>
 		/// Hides the base ApplyTheme. Several calls before the posted refresh runs collapse into
@@ -109,8 +107,7 @@ namespace Automation
 		private void OnShown(object sender, EventArgs e)
 		{
 			hasShown = true;
-			Control[] array = pages;
-			foreach (Control control in array)
+			foreach (Control control in pages)
 			{
 				DpiScaler.ScaleControl(this, control, this.DeviceDpi);
 			}

@@ -165,8 +165,8 @@ namespace App.Automation
 			// is ignored. A missing DLL or entry point only leaves the default corners.
 			try
 			{
-				int preference = 1;
-				DwmSetWindowAttribute(base.Handle, 33, ref preference, 4);
+				int preference = DwmcpDoNotRound;
+				DwmSetWindowAttribute(base.Handle, DwmwaWindowCornerPreference, ref preference, 4);
 			}
 			catch (DllNotFoundException)
 			{

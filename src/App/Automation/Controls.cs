@@ -38,9 +38,9 @@ namespace App.Automation
 				// At 96 DPI the chevron tip sits 3 px from centre and the arms end 2 px the other
 				// way, 5 px above and below. At 144 DPI these become 4.5, 3 and 7.5, with a 3 px
 				// pen.
-				float scale = (float)this.DeviceDpi / 96f;
-				float centerX = (float)base.Width / 2f;
-				float centerY = (float)base.Height / 2f;
+				float scale = this.DeviceDpi / 96f;
+				float centerX = base.Width / 2f;
+				float centerY = base.Height / 2f;
 				float halfHeight = 5f * scale;
 				// When Text equals StringTable.ad() the tip has the smaller X and points left.
 				// Otherwise it points right.
@@ -104,9 +104,9 @@ namespace App.Automation
 			}
 			BorderGlow.DrawGlowBorder(e.Graphics, base.ClientRectangle, 2, this.DeviceDpi);
 			// The centre uses Width-1 and Height-1 to match the drawn rectangle.
-			float centerX = (float)(base.Width - 1) / 2f;
-			float centerY = (float)(base.Height - 1) / 2f;
-			float scale = (float)this.DeviceDpi / 96f;
+			float centerX = (base.Width - 1) / 2f;
+			float centerY = (base.Height - 1) / 2f;
+			float scale = this.DeviceDpi / 96f;
 			// A 32x32 button at 96 DPI gets min(6, 6.4) = 6 px arms. A 20 px button gets 4,
 			// keeping the X inside small buttons.
 			float armLength = Math.Min(6f * scale, Math.Min(base.Width, base.Height) * 0.2f);

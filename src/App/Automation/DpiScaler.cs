@@ -17,7 +17,7 @@ namespace App.Automation
 		internal static void EnableAutoScale(Form form)
 		{
 			form.AutoScaleMode = AutoScaleMode.Dpi;
-			form.AutoScaleDimensions = new SizeF(96f, 96f);
+			form.AutoScaleDimensions = new SizeF(DesignDpi, DesignDpi);
 			// Controls present before Shown are covered by the form's own autoscale. Only controls
 			// added afterwards are scaled one by one.
 			bool initialized = false;
@@ -87,7 +87,7 @@ namespace App.Automation
 			{
 				// 96 to 144 gives a factor of 1.5, and 144 to 120 gives about 0.833. An equal DPI
 				// leaves sizes untouched, so repeated calls do not compound.
-				float factor = (float)dpi / (float)currentDpi;
+				float factor = (float)dpi / currentDpi;
 				control.Scale(new SizeF(factor, factor));
 				control.Parent?.PerformLayout();
 			}
@@ -95,7 +95,7 @@ namespace App.Automation
 			// must not be scaled again.
 			StoreDpi(control, dpi);
 			Theme.UpdateCheckBorders(control);
-			if (form is PageHostForm host && (isNew | changed))
+			if (form is PageHostForm host && (isNew || changed))
 			{
 				host.ApplyTheme();
 			}
@@ -104,7 +104,7 @@ namespace App.Automation
 		{
 			// A value of 5 at 144 DPI is 7.5, which rounds to 8. Results are never below 1, and a
 			// DPI of 0 or less counts as 1.
-			return Math.Max(1, (int)Math.Round((double)value * (double)Math.Max(1, dpi) / 96.0, MidpointRounding.AwayFromZero));
+			return Math.Max(1, (int)Math.Round((double)value * Math.Max(1, dpi) / DesignDpi, MidpointRounding.AwayFromZero));
 		}
 		internal static Size ScaleSize(Size size, int dpi)
 		{
@@ -124,9 +124,9 @@ namespace App.Automation
 			{
 				scaledControls.Add(control, new DpiState(dpi));
 			}
-			foreach (object child in control.Controls)
+			foreach (Control child in control.Controls)
 			{
-				StoreDpi((Control)child, dpi);
+				StoreDpi(child, dpi);
 			}
 		}
 		private static void PostToUi(Control control, Action action)

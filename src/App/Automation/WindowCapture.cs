@@ -25,17 +25,14 @@ namespace App.Automation
 
         public ScreenCapture Capture(nint hwnd)
         {
-            int width;
-            int height;
-            if (!ProcessLookup.GetClientSize(hwnd, out width, out height))
+            if (!ProcessLookup.GetClientSize(hwnd, out int width, out int height))
             {
-                return (ScreenCapture)null;
+                return null;
             }
 
             lock (_fullSync)
             {
-                long now;
-                now = Environment.TickCount64;
+                long now = Environment.TickCount64;
                 // A hit needs the same handle and size and an age of 12 ms or less. TickCount64 is
                 // monotonic, so the age never goes negative.
                 if (_cachedFull != null
@@ -49,16 +46,14 @@ namespace App.Automation
                     return _cachedFull.Clone();
                 }
 
-                ScreenCapture fresh;
-                fresh = CaptureCore(hwnd, 0, 0, width, height, width, height, preferPrintWindow: true);
+                ScreenCapture fresh = CaptureCore(hwnd, 0, 0, width, height, width, height, preferPrintWindow: true);
                 // A failed grab returns null and leaves the older cache entry in place.
                 if (fresh == null)
                 {
-                    return (ScreenCapture)null;
+                    return null;
                 }
 
-                ScreenCapture previous;
-                previous = _cachedFull;
+                ScreenCapture previous = _cachedFull;
                 _cachedFull = fresh;
                 _cachedHwnd = hwnd;
                 _cachedWidth = width;
@@ -75,24 +70,20 @@ namespace App.Automation
         /// </summary>
         public ScreenCapture CaptureFresh(nint hwnd)
         {
-            int width;
-            int height;
-            if (!ProcessLookup.GetClientSize(hwnd, out width, out height))
+            if (!ProcessLookup.GetClientSize(hwnd, out int width, out int height))
             {
-                return (ScreenCapture)null;
+                return null;
             }
 
             lock (_fullSync)
             {
-                ScreenCapture fresh;
-                fresh = CaptureCore(hwnd, 0, 0, width, height, width, height, preferPrintWindow: true);
+                ScreenCapture fresh = CaptureCore(hwnd, 0, 0, width, height, width, height, preferPrintWindow: true);
                 if (fresh == null)
                 {
-                    return (ScreenCapture)null;
+                    return null;
                 }
 
-                ScreenCapture previous;
-                previous = _cachedFull;
+                ScreenCapture previous = _cachedFull;
                 _cachedFull = fresh;
                 _cachedHwnd = hwnd;
                 _cachedWidth = width;
@@ -107,7 +98,7 @@ namespace App.Automation
         {
             if (width <= 0 || height <= 0 || windowWidth <= 0 || windowHeight <= 0)
             {
-                return (ScreenCapture)null;
+                return null;
             }
 
             // Region grabs never touch the cache.
@@ -118,32 +109,27 @@ namespace App.Automation
         {
             if (hwnd == 0 || !ProcessLookup.IsWindow(hwnd))
             {
-                return (ScreenCapture)null;
+                return null;
             }
 
-            nint screenDc;
-            screenDc = ProcessLookup.GetDC(0);
+            nint screenDc = ProcessLookup.GetDC(0);
             if (screenDc == 0)
             {
-                return (ScreenCapture)null;
+                return null;
             }
 
-            nint memoryDc;
-            nint previousObject;
-            nint bitmap;
-            memoryDc = 0;
-            previousObject = 0;
-            bitmap = 0;
+            nint memoryDc = 0;
+            nint previousObject = 0;
+            nint bitmap = 0;
             try
             {
                 memoryDc = ProcessLookup.CreateCompatibleDC(screenDc);
                 if (memoryDc == 0)
                 {
-                    return (ScreenCapture)null;
+                    return null;
                 }
 
-                ProcessLookup.BitmapInfo bitmapInfo;
-                bitmapInfo = new ProcessLookup.BitmapInfo
+                ProcessLookup.BitmapInfo bitmapInfo = new ProcessLookup.BitmapInfo
                 {
                     bmiHeader = new ProcessLookup.BitmapInfoHeader
                     {
@@ -159,14 +145,12 @@ namespace App.Automation
                 bitmap = ProcessLookup.CreateDIBSection(screenDc, ref bitmapInfo, 0, out var bits, 0, 0);
                 if (bitmap == 0 || bits == 0)
                 {
-                    return (ScreenCapture)null;
+                    return null;
                 }
 
                 previousObject = ProcessLookup.SelectObject(memoryDc, bitmap);
-                bool captured;
-                string method;
-                captured = false;
-                method = StringTable.cB();
+                bool captured = false;
+                string method = StringTable.cB();
                 // This first path applies only when the region covers the whole window.
                 if (preferPrintWindow && x == 0 && y == 0 && width == windowWidth && height == windowHeight)
                 {
@@ -179,8 +163,7 @@ namespace App.Automation
 
                 if (!captured)
                 {
-                    nint windowDc;
-                    windowDc = ProcessLookup.GetDC(hwnd);
+                    nint windowDc = ProcessLookup.GetDC(hwnd);
                     if (windowDc != 0)
                     {
                         // windowDc is released even if the copy throws.
@@ -201,13 +184,12 @@ namespace App.Automation
 
                 if (!captured)
                 {
-                    return (ScreenCapture)null;
+                    return null;
                 }
 
-                ScreenCapture result;
                 // The stride is width * 4, since 32-bit rows need no padding. The result takes
                 // ownership of memoryDc, bitmap and previousObject.
-                result = new ScreenCapture(bits, windowWidth, windowHeight, width * 4, width, height, x, y, method, memoryDc, bitmap, previousObject);
+                ScreenCapture result = new ScreenCapture(bits, windowWidth, windowHeight, width * 4, width, height, x, y, method, memoryDc, bitmap, previousObject);
                 // These are zeroed so the finally block does not release what the result now owns.
                 memoryDc = 0;
                 bitmap = 0;
